@@ -1,0 +1,85 @@
+using PelvaRel.SmartSite.Entity.Enum;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace PelvaRel.SmartSite.Entity.DeviceManage
+{
+    /// <summary>
+    /// 监控设备
+    /// </summary>
+    [Table("device_video")]
+    public class DeviceVideo
+    {
+        /// <summary>
+        /// id
+        /// </summary>
+        [Key, Column(Order = 1)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// 创建时间
+        /// </summary>
+        public DateTime CreatedAt { get; set; }
+
+        /// <summary>
+        /// 创建人
+        /// </summary>
+        public string CreatedBy { get; set; }
+
+        /// <summary>
+        /// 是否删除
+        /// </summary>
+        public bool Deleted { get; set; }
+
+        /// <summary>
+        /// 修改时间
+        /// </summary>
+        public DateTime LastModifiedAt { get; set; }
+
+        /// <summary>
+        /// 修改
+        /// </summary>
+        public string LastModifiedBy { get; set; }
+
+        /// <summary>
+        /// 名称
+        /// </summary>
+        public string Name { get; set; }
+
+        /// <summary>
+        /// 项目id
+        /// </summary>
+        public string ProId { get; set; }
+
+        /// <summary>
+        /// 类型Id
+        /// </summary>	
+        public string DeviceTypeId { get; set; }
+
+        /// <summary>
+        /// 设备编号
+        /// </summary>
+        public string Code { get; set; }
+
+        /// <summary>
+        /// 验证码
+        /// </summary>
+        public string VerificationCode { get; set; }
+
+        /// <summary>
+        /// 摄像头数量
+        /// </summary>
+        public int Count { get; set; }
+
+        /// <summary>
+        /// 状态
+        /// </summary>
+        public DeviceStatusType Status { get; set; }
+
+        /// <summary>
+        /// 是否具备高清 
+        /// </summary>
+        public YesNo HDAble { get; set; }
+    }
+}

@@ -1,0 +1,80 @@
+using PelvaRel.SmartSite.Entity.Enum;
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.ComponentModel.DataAnnotations.Schema;
+
+namespace PelvaRel.SmartSite.Entity.DeviceManage.Green
+{
+    /// <summary>
+    /// 电表设备
+    /// </summary>
+    [Table("device_electricitymeter")]
+    public class DeviceElectricitymeter
+    {
+        /// <summary>
+        /// id
+        /// </summary>
+        [Key, Column(Order = 1)]
+        public string Id { get; set; }
+
+        /// <summary>
+        /// 状态
+        /// </summary>
+        public DeviceStatusType Status { get; set; }
+
+        /// <summary>
+        /// 创建时间
+        /// </summary>
+        public DateTime CreatedAt { get; set; }
+
+        /// <summary>
+        /// 创建人
+        /// </summary>
+        public string CreatedBy { get; set; }
+
+        /// <summary>
+        /// 是否删除
+        /// </summary>
+        public bool Deleted { get; set; }
+
+        /// <summary>
+        /// 最后修改时间
+        /// </summary>
+        public DateTime LastModifiedAt { get; set; }
+
+        /// <summary>
+        /// 最后修改人
+        /// </summary>
+        public string LastModifiedBy { get; set; }
+
+        /// <summary>
+        /// 名称
+        /// </summary>
+        public string Name { get; set; }
+
+        /// <summary>
+        /// 项目id
+        /// </summary>
+        public string ProId { get; set; }
+
+        /// <summary>
+        /// 类型Id
+        /// </summary>	
+        public string DeviceTypeId { get; set; }
+
+        /// <summary>
+        /// 设备编号
+        /// </summary>
+        public string Code { get; set; }
+
+        /// <summary>
+        /// 外部扩展Id
+        /// </summary>
+        public string ExtraId { get; set; }
+
+        /// <summary>
+        /// 类型
+        /// </summary>
+        public int? Type { get; set; }
+    }
+}

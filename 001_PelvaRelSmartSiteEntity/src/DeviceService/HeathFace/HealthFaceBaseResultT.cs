@@ -1,0 +1,3 @@
+namespace PelvaRel.SmartSite.Entity.DeviceService.HeathFace
+{
+}
