@@ -1,4 +1,3 @@
-using PelvaRel.SmartSite.Entity.Core;
 using PelvaRel.SmartSite.Entity.Enum;
 using PelvaRel.SmartSite.Entity.Enum.ChongQingNew;
 

@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using PelvaRel.SmartSite.Entity.Organiza;
 using PelvaRel.SmartSite.Entity.PersonelManage;
 
 namespace PelvaRel.SmartSite.Entity.DTO.Led

@@ -1,0 +1,71 @@
+using System.Collections;
+
+namespace PelvaRel.SmartSite.Util
+{
+    /// <summary>
+    /// 空值判断与类型转换
+    /// </summary>
+    public static class ObjectExtensions
+    {
+        #region 空值判断
+
+        public static bool IsNullOrEmpty(this string value)
+        {
+            return string.IsNullOrEmpty(value);
+        }
+
+        /// <summary>
+        /// 空对象，空字符串或没有元素的集合
+        /// </summary>
+        public static bool IsNullOrEmpty(this object value)
+        {
+            return value switch
+            {
+                null => true,
+                string text => text.Length == 0,
+                IEnumerable items => !items.GetEnumerator().MoveNext(),
+                _ => false
+            };
+        }
+
+        public static bool IsNotNullOrEmpty(this string value)
+        {
+            return !value.IsNullOrEmpty();
+        }
+
+        public static bool IsNotNullOrEmpty(this object value)
+        {
+            return !value.IsNullOrEmpty();
+        }
+
+        #endregion
+
+        #region 类型转换
+
+        /// <summary>
+        /// true为1，false为0
+        /// </summary>
+        public static int ToInt(this bool value)
+        {
+            return value ? 1 : 0;
+        }
+
+        /// <summary>
+        /// 解析日期，失败返回null
+        /// </summary>
+        public static DateTime? TryToDateTime(this string value)
+        {
+            return DateTime.TryParse(value, out var result) ? result : null;
+        }
+
+        /// <summary>
+        /// 解析日期，失败返回默认值
+        /// </summary>
+        public static DateTime TryToDateTime(this string value, DateTime defaultValue)
+        {
+            return value.TryToDateTime() ?? defaultValue;
+        }
+
+        #endregion
+    }
+}
