@@ -271,7 +271,7 @@ namespace PelvaRel.SmartSite.Entity.DeviceManage
             JoinDate = item.EntryTime;
             LeaveDate = item.ExitTime;
             Address = item.Address;
-            // Only ManageType 1001 marks a manager. Every other value becomes Common.
+            // Only ManageType 1001 marks a manager. Every other value becomes W.
             Category = item.ManageType == 1001 ? WorkerCategory.M : WorkerCategory.W;
             IcCard = item.CardNumber;
             IsIn = 1;
@@ -309,11 +309,11 @@ namespace PelvaRel.SmartSite.Entity.DeviceManage
             Tel = item.Tel;
             Category = (item.Category.IsNotNullOrEmpty() && item.Category.Contains("管理")) ? WorkerCategory.M : WorkerCategory.W;
             // An explicit work type wins. Otherwise a category containing "管理" gives
-            // CompanyManager, and anything else gives Worker.
+            // 管理人员, and anything else gives 普工.
             WorkType = item.WorkType.IsNotNullOrEmpty() ? item.WorkType.ToEnum<WorkType>() : ((item.Category.IsNotNullOrEmpty() && item.Category.Contains("管理")) ? WorkType.管理人员 : WorkType.普工);
             HeaderImage = item.HeaderImage;
             // A worker is marked as left if the status text contains "离职" or the leave date is
-            // already past. For example, a leave date of yesterday gives Leave even when the
+            // already past. For example, a leave date of yesterday gives Exit even when the
             // status is blank.
             Status = ((item.Status.IsNotNullOrEmpty() && item.Status.Contains("离职")) || (item.LeaveDate.HasValue && item.LeaveDate.Value < DateTime.Now)) ? EntryStatus.Exit : EntryStatus.Entry;
             LeaveDate = item.LeaveDate;
