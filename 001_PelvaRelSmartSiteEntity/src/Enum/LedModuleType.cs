@@ -3,7 +3,7 @@ using System.ComponentModel;
 namespace PelvaRel.SmartSite.Entity.Enum
 {
     /// <summary>
-    /// Content blocks for a signboard, numbered 0 to 15 without gaps. Some labels are shorter than
+    /// Content blocks for a signboard, numbered 0 to 19 without gaps. Some labels are shorter than
     /// the summaries, such as 项目名 for the project name and 分包单位 for the current subcontractor.
     /// Values 13 and 14 count people for one chosen unit, while 1 and 2 count the whole project.
     /// 自定义内容1 and 2 hold content the user enters.
@@ -94,7 +94,27 @@ namespace PelvaRel.SmartSite.Entity.Enum
         /// 考勤人数
         /// </summary>
         [Description("考勤人数")]
-        考勤人数 = 15
+        考勤人数 = 15,
+        /// <summary>
+        /// 设备名称
+        /// </summary>
+        [Description("设备名称")]
+        设备名称 = 16,
+        /// <summary>
+        /// 视频
+        /// </summary>
+        [Description("视频")]
+        视频 = 17,
+        /// <summary>
+        /// 图片
+        /// </summary>
+        [Description("图片")]
+        图片 = 18,
+        /// <summary>
+        /// 计数播报
+        /// </summary>
+        [Description("计数播报")]
+        计数播报 = 19
 
 
     }

@@ -14,6 +14,14 @@ namespace PelvaRel.SmartSite.Util
         }
 
         /// <summary>
+        /// 秒级时间戳
+        /// </summary>
+        public static int ToUnixTimeStampSeconds(this DateTime value)
+        {
+            return (int)new DateTimeOffset(value).ToUnixTimeSeconds();
+        }
+
+        /// <summary>
         /// 毫秒时间戳转本地时间
         /// </summary>
         public static DateTime ToDateTimeFromMinllisSecondUnixTimeStamp(this long value)

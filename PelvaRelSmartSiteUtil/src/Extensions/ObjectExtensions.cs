@@ -1,4 +1,5 @@
 using System.Collections;
+using Newtonsoft.Json;
 
 namespace PelvaRel.SmartSite.Util
 {
@@ -41,6 +42,27 @@ namespace PelvaRel.SmartSite.Util
         #endregion
 
         #region 类型转换
+
+        /// <summary>
+        /// 序列化为json，循环引用跳过
+        /// </summary>
+        public static string ToJson(this object value)
+        {
+            return JsonConvert.SerializeObject(value, new JsonSerializerSettings { ReferenceLoopHandling = ReferenceLoopHandling.Ignore });
+        }
+
+        public static T ToObject<T>(this string json)
+        {
+            return JsonConvert.DeserializeObject<T>(json);
+        }
+
+        /// <summary>
+        /// 解析数字，失败为0
+        /// </summary>
+        public static decimal TryToDecimal(this string value)
+        {
+            return decimal.TryParse(value, out var result) ? result : 0;
+        }
 
         /// <summary>
         /// true为1，false为0

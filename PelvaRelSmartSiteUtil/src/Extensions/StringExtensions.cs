@@ -31,6 +31,14 @@ namespace PelvaRel.SmartSite.Util
         }
 
         /// <summary>
+        /// 字符数，null为0
+        /// </summary>
+        public static int StrLength(this string value)
+        {
+            return value?.Length ?? 0;
+        }
+
+        /// <summary>
         /// 去掉末尾的一个指定字符
         /// </summary>
         public static string RemoveEndChar(this string value, char endChar)

@@ -60,7 +60,7 @@ namespace PelvaRel.SmartSite.NetClient
                 }
                 var device = NvrDevices.Values.FirstOrDefault(x => x.LoginId == loginId);
                 DateTime dt = DateTime.Now;
-                string path = AppDomain.CurrentDomain.BaseDirectory + "image\\";
+                string path = AppDomain.CurrentDomain.BaseDirectory + "image" + Path.DirectorySeparatorChar;
                 if (!Directory.Exists(path))
                 {
                     Directory.CreateDirectory(path);
@@ -87,7 +87,7 @@ namespace PelvaRel.SmartSite.NetClient
                     var imageStr = Convert.ToBase64String(bytes);
                     var projects = new List<ProImage>()
                     {
-                        new ProImage(){ProId=device.Device.ProId,ImagePath=imageStr, ImageType= ImageType.Panoramic, Name =fileName, Status= CommonStatus.Normal,Order=dt.ToUnixTimeStampSeconds(), CreatedAt = dt, CreatedBy =device.Device.Field1, LastModifiedAt = dt, LastModifiedBy = device.Device.Field1}
+                        new ProImage(){ProId=device.Device.ProId,ImagePath=imageStr, ImageType= ImageType.全景图, Name =fileName, Status= CommonStatus.启用,Order=dt.ToUnixTimeStampSeconds(), CreatedAt = dt, CreatedBy =device.Device.Field1, LastModifiedAt = dt, LastModifiedBy = device.Device.Field1}
                     };
                     var pstr = projects.ToJson();
                     // The response is not checked; only an exception is logged.

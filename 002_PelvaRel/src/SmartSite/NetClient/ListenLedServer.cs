@@ -101,14 +101,14 @@ public static class ListenLedServer
     /// <param name="item"></param>
     static void UndateDevice(LedDevice item)
     {
-        var state = item.Online ? DeviceStatusType.正常 : DeviceStatusType.离线;
+        var state = item.Online ? DeviceStatusType.在线 : DeviceStatusType.离线;
         _logger.LogError($"推送LED状态：{state}");
         // The result is discarded and not awaited, so a failed push is not seen here.
         _ = ApiHelper.SendStateNew(new DeviceStateDTO()
         {
             Code = item.Device.Code,
             DeviceId = item.Device.Id,
-            DeviceMethod = DeviceMethod.定时,
+            DeviceMethod = DeviceMethod.LED,
             Status = state
         });
     }
@@ -184,7 +184,7 @@ public static class ListenLedServer
             foreach (var ledConfig in device.Device.Configs)
             {
                 //项目集团
-                if (ledConfig.ModularType == LedModuleType.项目名称 && ledConfig.Status == CommonStatus.启用)
+                if (ledConfig.ModularType == LedModuleType.项目名 && ledConfig.Status == CommonStatus.启用)
                 {
                     if ((ledConfig.Prefix + ledConfig.Suffix).IsNullOrEmpty())
                     {
@@ -203,19 +203,19 @@ public static class ListenLedServer
                 }
 
                 //在场人数
-                if (ledConfig.ModularType == LedModuleType.在场人数 && ledConfig.Status == CommonStatus.启用)
+                if (ledConfig.ModularType == LedModuleType.场内人数 && ledConfig.Status == CommonStatus.启用)
                 {
                     SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, $"{device.CurrentPersonCount}"));
                 }
 
                 //考勤
-                if (ledConfig.ModularType == LedModuleType.出入记录 && ledConfig.Status == CommonStatus.启用)
+                if (ledConfig.ModularType == LedModuleType.考勤人数 && ledConfig.Status == CommonStatus.启用)
                 {
                     SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, $"{device.AttantencePersonCount}"));
                 }
 
                 //出入场类型 出场：张三
-                if (ledConfig.ModularType == LedModuleType.出入场名称 && ledConfig.Status == CommonStatus.启用)
+                if (ledConfig.ModularType == LedModuleType.人名动作 && ledConfig.Status == CommonStatus.启用)
                 {
                     string text = "出场:" + device.CurrentPerson.Name;
 
@@ -234,14 +234,14 @@ public static class ListenLedServer
                     // type>)".
                     if (device.CurrentFaceRecord?.Temperature > 0)
                     {
-                        if (device.Device.Configs.Any(x => x.ModularType == LedModuleType.体温记录 && x.Status == CommonStatus.启用))
+                        if (device.Device.Configs.Any(x => x.ModularType == LedModuleType.人员体温 && x.Status == CommonStatus.启用))
                         {
                             text = $"{text}  体温（{device.CurrentFaceRecord.Temperature}）";
                         }
                     }
                     if (!(device.CurrentPerson.WorkType.IsNullOrEmpty()))
                     {
-                        if (device.Device.Configs.Any(x => x.ModularType == LedModuleType.工种班组 && x.Status == CommonStatus.启用))
+                        if (device.Device.Configs.Any(x => x.ModularType == LedModuleType.当前班组 && x.Status == CommonStatus.启用))
                         {
                             text = $"{text}({device.CurrentPerson.WorkType})";
                         }
@@ -251,33 +251,33 @@ public static class ListenLedServer
                 }
 
                 //体温
-                if (ledConfig.ModularType == LedModuleType.体温记录 && ledConfig.Status == CommonStatus.启用)
+                if (ledConfig.ModularType == LedModuleType.人员体温 && ledConfig.Status == CommonStatus.启用)
                 {
                     // A missing record gives 0 here, which CreateStr turns into a blank.
                     SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, $"{(device.CurrentFaceRecord?.Temperature ?? 0)}"));
                 }
 
                 //公司名称
-                if (ledConfig.ModularType == LedModuleType.公司名称 && ledConfig.Status == CommonStatus.启用)
+                if (ledConfig.ModularType == LedModuleType.分包单位 && ledConfig.Status == CommonStatus.启用)
                 {
                     SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, device.CurrentPerson?.CompanyName ?? ""));
                 }
 
                 //班组
-                if (ledConfig.ModularType == LedModuleType.工种班组 && ledConfig.Status == CommonStatus.启用)
+                if (ledConfig.ModularType == LedModuleType.当前班组 && ledConfig.Status == CommonStatus.启用)
                 {
                     SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, device.CurrentPerson?.GroupName ?? ""));
                 }
 
                 //时间
-                if (ledConfig.ModularType == LedModuleType.时间 && ledConfig.Status == CommonStatus.启用)
+                if (ledConfig.ModularType == LedModuleType.进出时间 && ledConfig.Status == CommonStatus.启用)
                 {
                     var cText = device.CurrentFaceRecord?.ShowTime.ToString("yyyy-MM-dd HH:mm:ss");
                     SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, cText ?? ""));
                 }
 
                 //循环播报
-                if (ledConfig.ModularType == LedModuleType.循环播报 && ledConfig.Status == CommonStatus.启用)
+                if (ledConfig.ModularType == LedModuleType.自定义内容2 && ledConfig.Status == CommonStatus.启用)
                 {
                     SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, ""));
                 }
@@ -288,7 +288,7 @@ public static class ListenLedServer
                     SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, ""));
                 }
 
-                if (ledConfig.ModularType == LedModuleType.固定文本 && ledConfig.Status == CommonStatus.启用)
+                if (ledConfig.ModularType == LedModuleType.自定义内容1 && ledConfig.Status == CommonStatus.启用)
                 {
                     SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, ""));
                 }
@@ -310,7 +310,7 @@ public static class ListenLedServer
                 }
 
                 //公司在场总人数
-                if (ledConfig.ModularType == LedModuleType.总人数 && ledConfig.Status == CommonStatus.启用)
+                if (ledConfig.ModularType == LedModuleType.指定单位总人数 && ledConfig.Status == CommonStatus.启用)
                 {
                     var countData = 0;
                     // Sums the entries whose Name is matched by SpecifyUnit. Example: matches with
@@ -330,7 +330,7 @@ public static class ListenLedServer
                 }
 
                 //公司现场在场总人数
-                if (ledConfig.ModularType == LedModuleType.现场在场人数 && ledConfig.Status == CommonStatus.启用)
+                if (ledConfig.ModularType == LedModuleType.指定单位场内人数 && ledConfig.Status == CommonStatus.启用)
                 {
                     var countData = 0;
                     if (device.InsiteCompanyPersonCounts.Any(x => ledConfig.SpecifyUnit.Contains(x.Name)))
@@ -374,7 +374,7 @@ public static class ListenLedServer
     {
         // A temperature of 20 or below, or a value that does not parse to above 20, becomes a
         // single space so the area is blanked. Video and picture areas get no prefix or suffix.
-        if (!(ledConfig.ModularType == LedModuleType.体温记录 && txt.TryToDecimal() <= 20))
+        if (!(ledConfig.ModularType == LedModuleType.人员体温 && txt.TryToDecimal() <= 20))
         {
             if (!(ledConfig.ModularType == LedModuleType.视频 || ledConfig.ModularType == LedModuleType.图片))
             {
@@ -382,10 +382,10 @@ public static class ListenLedServer
             }
 
             //前缀中冒号后已有内容时，直接显示前缀
-            if (ledConfig.ModularType == LedModuleType.现场在场人数
-                || ledConfig.ModularType == LedModuleType.公司在场总人数
-                || ledConfig.ModularType == LedModuleType.在场人数
-                || ledConfig.ModularType == LedModuleType.出入记录
+            if (ledConfig.ModularType == LedModuleType.指定单位场内人数
+                || ledConfig.ModularType == LedModuleType.指定单位总人数
+                || ledConfig.ModularType == LedModuleType.场内人数
+                || ledConfig.ModularType == LedModuleType.考勤人数
                 || ledConfig.ModularType == LedModuleType.项目人数)
             {
                 // For count areas, a prefix with text after its first ASCII colon replaces the

@@ -175,12 +175,12 @@ public class Worker : BackgroundService
             List<DeviceBaseDTO> devices = apiHelper.LoadDevice();
             foreach (var x in devices)
             {
-                // Only Ysj and Gua devices from the Hik company join the Hik set; everything else
+                // Only 安全帽预警 and 视频分析 devices from 海康威视 join the Hik set; everything else
                 // is skipped here.
-                if (x.DeviceMethod == DeviceMethod.Ysj || x.DeviceMethod == DeviceMethod.Gua)
+                if (x.DeviceMethod == DeviceMethod.安全帽预警 || x.DeviceMethod == DeviceMethod.视频分析)
                 {
                     //如果门禁设备是海康设备
-                    if (x.Company == DeviceCompanyType.Hik)
+                    if (x.Company == DeviceCompanyType.海康威视)
                     {
                         //如果海康监听失败或未监听，则监听该组设备
                         if (HikServer.HikListenHandle == null || HikServer.HikListenHandle < 0)
@@ -193,7 +193,7 @@ public class Worker : BackgroundService
                 }
 
                 //如果门禁设备是大华设备
-                if ((x.DeviceMethod == DeviceMethod.DaHua) && x.Company == DeviceCompanyType.DaHua)
+                if ((x.DeviceMethod == DeviceMethod.全景视频) && x.Company == DeviceCompanyType.大华)
                 {
                     DaHuaServer.Devices.AddOrUpdate(x.Code, x, (key, value) => { value = x; return value; });
                 }

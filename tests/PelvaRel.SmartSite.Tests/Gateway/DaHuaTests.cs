@@ -1,0 +1,61 @@
+using Microsoft.Extensions.DependencyInjection;
+using PelvaRel.SmartSite.Entity.DTO;
+using PelvaRel.SmartSite.NetClient;
+using PelvaRel.SmartSite.Util;
+using static PelvaRel.SmartSite.Tests.Gateway.GatewayFixture;
+
+namespace PelvaRel.SmartSite.Tests.Gateway;
+
+[Collection("gateway")]
+public class DaHuaTests(GatewayFixture fx)
+{
+    // N6: a panoramic camera gets a job, and a tick snaps a picture that is saved and posted.
+    [Fact]
+    public void PanoramicCameraGetsAJobAndATickPostsThePicture()
+    {
+        var server = fx.Host.Services.GetRequiredService<DaHuaServer>();
+        Assert.True(DaHuaServer.Devices.ContainsKey("DH-PANO-1"));
+        WaitFor(() => JobHelper._jobs.ContainsKey("RunCapture:DH-PANO-1"), 10);
+
+        DaHuaServer.Devices["DH-T1"] = Camera("DH-T1", "pw", 1);
+        server.SetDevice("DH-T1");
+
+        WaitFor(() => fx.PlatformText.Contains("\"Name\":\"DH-T1_"), 10);
+        var posted = fx.PlatformText.Split('\n').Last(x => x.Contains("\"Name\":\"DH-T1_"));
+        Assert.Contains("POST /device/home/panoramicrecord 签名正确 [{", posted);
+        Assert.Contains("\"ProId\":\"PRO-001\"", posted);
+        Assert.Contains("\"ImageType\":2", posted);
+        Assert.Contains("\"ImagePath\":\"/9j/", posted);
+        var saved = Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "image"), "DH-T1_*.jpg");
+        Assert.Equal(new byte[] { 0xFF, 0xD8 }, File.ReadAllBytes(Assert.Single(saved)).Take(2));
+    }
+
+    [Fact]
+    public void NoChannelOrAFailedLoginPostsNothingAndLogoutClearsTheHandle()
+    {
+        var server = fx.Host.Services.GetRequiredService<DaHuaServer>();
+        DaHuaServer.Devices["DH-T2"] = Camera("DH-T2", "pw", null);
+        DaHuaServer.Devices["DH-T3"] = Camera("DH-T3", "", 1);
+        server.SetDevice("DH-T2");
+        server.SetDevice("DH-T3");
+        server.SetDevice("DH-NONE");
+
+        Assert.False(DaHuaServer.NvrDevices.ContainsKey("DH-T2"));
+        Assert.Equal(IntPtr.Zero, DaHuaServer.NvrDevices["DH-T3"].LoginId);
+
+        DaHuaServer.Devices["DH-T4"] = Camera("DH-T4", "pw", 1);
+        var device = server.Login(DaHuaServer.Devices["DH-T4"]);
+        Assert.NotEqual(IntPtr.Zero, device.LoginId);
+        Assert.True(server.Logout(device));
+        Assert.Equal(IntPtr.Zero, device.LoginId);
+
+        Thread.Sleep(1000);
+        Assert.DoesNotContain("\"Name\":\"DH-T2_", fx.PlatformText);
+        Assert.DoesNotContain("\"Name\":\"DH-T3_", fx.PlatformText);
+    }
+
+    private static DeviceBaseDTO Camera(string code, string password, int? channel) => new()
+    {
+        Id = code, Code = code, ProId = "PRO-001", Field1 = "127.0.0.1", Field2 = "37777", Field3 = "admin", Field4 = password, Field7 = channel,
+    };
+}
