@@ -26,8 +26,9 @@ public class DaHuaTests(GatewayFixture fx)
         Assert.Contains("\"ProId\":\"PRO-001\"", posted);
         Assert.Contains("\"ImageType\":2", posted);
         Assert.Contains("\"ImagePath\":\"/9j/", posted);
-        var saved = Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "image"), "DH-T1_*.jpg");
-        Assert.Equal(new byte[] { 0xFF, 0xD8 }, File.ReadAllBytes(Assert.Single(saved)).Take(2));
+        var name = System.Text.RegularExpressions.Regex.Match(posted, "\"Name\":\"(DH-T1_[0-9]+\\.jpg)\"").Groups[1].Value;
+        var saved = File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "image", name));
+        Assert.Equal(new byte[] { 0xFF, 0xD8 }, saved.Take(2));
     }
 
     [Fact]
