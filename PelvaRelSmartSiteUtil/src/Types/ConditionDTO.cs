@@ -5,9 +5,6 @@ namespace PelvaRel.SmartSite.Util
     /// </summary>
     public class ConditionDTO
     {
-        public int PageIndex { get; set; } = 1;
-
-        public int PageSize { get; set; } = 20;
     }
 
     /// <summary>
