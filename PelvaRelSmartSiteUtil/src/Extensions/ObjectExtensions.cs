@@ -10,11 +10,6 @@ namespace PelvaRel.SmartSite.Util
     {
         #region 空值判断
 
-        public static bool IsNullOrEmpty(this string value)
-        {
-            return string.IsNullOrEmpty(value);
-        }
-
         /// <summary>
         /// 空对象，空字符串或没有元素的集合
         /// </summary>
@@ -27,11 +22,6 @@ namespace PelvaRel.SmartSite.Util
                 IEnumerable items => !items.GetEnumerator().MoveNext(),
                 _ => false
             };
-        }
-
-        public static bool IsNotNullOrEmpty(this string value)
-        {
-            return !value.IsNullOrEmpty();
         }
 
         public static bool IsNotNullOrEmpty(this object value)
