@@ -26,7 +26,7 @@ namespace PelvaRel.SmartSite.Entity.DTO
         /// <summary>
         /// 阶段名称
         /// </summary>
-        public string TypeName => System.Enum.GetName(typeof(ProgressStageType), (ProgressStageType)Type.Value);
+        public string TypeName => Type == null ? null : System.Enum.GetName(typeof(ProgressStageType), (ProgressStageType)Type.Value);
         /// <summary>
         /// 阶段
         /// </summary>

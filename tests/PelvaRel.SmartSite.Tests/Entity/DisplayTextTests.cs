@@ -8,6 +8,7 @@ using PelvaRel.SmartSite.Entity.Enum;
 using PelvaRel.SmartSite.Entity.Patrol;
 using PelvaRel.SmartSite.Entity.PersonelManage;
 using PelvaRel.SmartSite.Entity.Projects;
+using PelvaRel.SmartSite.Util;
 
 namespace PelvaRel.SmartSite.Tests.Entity;
 
@@ -39,6 +40,15 @@ public class DisplayTextTests
         Assert.Equal("监理单位", new ProOrgOutputDTO { Type = ProOrgsType.监理 }.TypeText);
         // 26 is no member: the members it holds (2, 8 and 10) are listed.
         Assert.Equal("设备分包,建设单位,勘察单位", new ProOrgOutputDTO { Type = (ProOrgsType)26 }.TypeText);
+    }
+
+    [Fact]
+    public void ProgressStageTreeIsSerialisedWithOrWithoutItsStage()
+    {
+        Assert.Equal("分项工程", new ProProgressStageDTO { Type = 6 }.TypeName);
+        var json = new ProProgressStageDTO { Id = "S1", Text = "主体结构" }.ToJson();
+        Assert.Contains("\"TypeName\":null", json);
+        Assert.Contains("\"title\":\"主体结构\"", json);
     }
 
     [Fact]

@@ -45,8 +45,8 @@ namespace PelvaRel.SmartSite.Entity.DTO.Green
         //浓度
         public string PotencyStr
         {
-            // The unit is fixed text, for example a Potency of 1.5 shows as "1.5 mg/m³".
-            get { return $"{Potency} mg/m³"; }
+            // The unit is fixed text, for example a Potency of 1.5 shows as "1.5 mg/L".
+            get { return $"{Potency} mg/L"; }
         }
     }
 }
