@@ -62,7 +62,7 @@ public class HikTests(GatewayFixture fx)
         Assert.Contains("\"width\":0.3", posted);
     }
 
-    private static HikvisionNvr Nvr(string serial, string password, short port) => new()
+    private static HikvisionNvr Nvr(string serial, string password, ushort port) => new()
     {
         DeviceIP = "127.0.0.1", DevicePort = port, UserName = "admin", Password = password, SerialNumber = serial,
     };

@@ -117,28 +117,31 @@ public class Worker : BackgroundService
         await ConnectServer();
         AsyncHelper.RunTask(async () =>
         {
-            // Checks the link once a minute and reconnects if it dropped; the loop never observes
-            // stoppingToken.
-            while (true)
+            // Checks the link once a minute and reconnects if it dropped, until the host stops.
+            while (!stoppingToken.IsCancellationRequested)
             {
                 if (!tcpClient.IsConnected)
                 {
                    await  ConnectServer();
                 }
-                await Task.Delay(1000*60);
+                await Task.Delay(1000*60, stoppingToken);
               
             }
         });
 
-        try
+        while (!stoppingToken.IsCancellationRequested)
         {
-            // RunCollectDevice loops forever, so the catch is reached only when a cycle throws,
-            // which ends collection for the life of the process.
-            await RunCollectDevice();
-        }
-        catch (Exception ex)
-        {
-            _logger.LogError(ex, $"{DateTime.Now} >> 执行任务失败.");
+            try
+            {
+                // RunCollectDevice loops until the host stops; a cycle that throws is logged here
+                // and collection starts again after the usual five-minute pause.
+                await RunCollectDevice(stoppingToken);
+            }
+            catch (Exception ex) when (!stoppingToken.IsCancellationRequested)
+            {
+                _logger.LogError(ex, $"{DateTime.Now} >> 执行任务失败.");
+                await Task.Delay(5*60*1000, stoppingToken);
+            }
         }
     }
 
@@ -165,7 +168,7 @@ public class Worker : BackgroundService
         return true;
     }
 
-    private async Task RunCollectDevice()
+    private async Task RunCollectDevice(CancellationToken stoppingToken)
     {
         ApiHelper apiHelper = new ApiHelper(_logger, _config);
 
@@ -201,12 +204,12 @@ public class Worker : BackgroundService
 
             if (HikServer.Devices.Any())
             {
-                // Field1 through Field4 carry IP, port, user and password; Convert.ToInt16 throws
-                // on ports above 32767.
+                // Field1 through Field4 carry IP, port, user and password; Convert.ToUInt16 throws
+                // on a port that is not a number from 0 to 65535.
                 HikServer.SetAlarm(HikServer.Devices.Select(x=>x.Value).Select(x => new HikvisionNvr()
                 {
                     DeviceIP = x.Field1,
-                    DevicePort = Convert.ToInt16(x.Field2),
+                    DevicePort = Convert.ToUInt16(x.Field2),
                     UserName = x.Field3,
                     Password = x.Field4,
                     SerialNumber = x.Code,
@@ -230,7 +233,7 @@ public class Worker : BackgroundService
             }
 
             // Five minutes between cycles: 5 × 60 × 1000 = 300000 ms.
-            await Task.Delay(5*60*1000);
+            await Task.Delay(5*60*1000, stoppingToken);
         } while (true);
     }
 }

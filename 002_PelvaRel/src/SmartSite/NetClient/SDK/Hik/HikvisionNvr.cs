@@ -6,7 +6,7 @@ namespace PelvaRel.SmartSite.NetClient.SDK.Hik;
 public class HikvisionNvr
 {
     public string DeviceIP { get; set; }
-    public short DevicePort { get; set; }
+    public ushort DevicePort { get; set; }
     public string UserName { get; set; }
     public string Password { get; set; }
     public string SerialNumber { get; set; }
