@@ -28,6 +28,22 @@ public class LedTests(GatewayFixture fx)
         Assert.Contains("出场:李四", fx.LastShown("128x64"));
     }
 
+    // A push before anyone has passed redraws the board; a redraw that fails holds up no other.
+    [Fact]
+    public void PushWithoutAPersonRedrawsAndAFailedRedrawHoldsUpNoOtherBoard()
+    {
+        fx.Platform.Broadcast("LED;{\"Device\":{\"Code\":\"LED-01\"},\"CurrentPersonCount\":5}");
+        WaitFor(() => fx.LastShown("128x64").Contains("在场:5人"), 10);
+        Assert.Contains("区域3 (0,32,128x16): 出场:\n", fx.LastShown("128x64") + "\n");
+
+        // A unit-count area with no unit picked fails this board's redraw.
+        fx.Data["ledDisplayData"]["LED-T3"] = JsonNode.Parse("{\"TotalCompanyPersonCounts\":[{\"Name\":\"劳务公司A\",\"Count\":3}]}");
+        Assert.NotNull(Record.Exception(() => ListenLedServer.InitDevice(Board("LED-T3", "127.0.0.1", 48, Area(1, LedModuleType.指定单位总人数, 48)))));
+        fx.Platform.Broadcast("LED;{\"Device\":{\"Code\":\"LED-01\"},\"CurrentPersonCount\":4,\"CurrentFaceRecord\":{\"Direction\":0}}");
+        WaitFor(() => fx.LastShown("128x64").Contains("在场:4人"), 10);
+        Assert.Contains("区域3 (0,32,128x16): 进场:\n", fx.LastShown("128x64") + "\n");
+    }
+
     [Fact]
     public void UnknownBoardsAreIgnoredAndMalformedPushesLogged()
     {

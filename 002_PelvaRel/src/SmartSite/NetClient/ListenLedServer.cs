@@ -169,205 +169,203 @@ public static class ListenLedServer
     {
         // One lock covers all boards, so only one program is built and sent at a time. This
         // includes Send's up to 10 attempts.
-        Monitor.Enter(Lock);
-        if (InitProgram(device))
+        lock (Lock)
         {
-            if (device.Device.Configs.IsNullOrEmpty())
+            if (InitProgram(device))
             {
-                _logger.LogError("设备配置不存在");
-                // The lock must be released before this early return, or every later Display
-                // blocks.
-                Monitor.Exit(Lock);
-                return;
+                if (device.Device.Configs.IsNullOrEmpty())
+                {
+                    _logger.LogError("设备配置不存在");
+                    return;
+                }
+
+                foreach (var ledConfig in device.Device.Configs)
+                {
+                    //项目集团
+                    if (ledConfig.ModularType == LedModuleType.项目名 && ledConfig.Status == CommonStatus.启用)
+                    {
+                        if ((ledConfig.Prefix + ledConfig.Suffix).IsNullOrEmpty())
+                        {
+                            // This writes into the shared config object. Later redraws see a non-empty
+                            // prefix and keep this project name.
+                            ledConfig.Prefix = device.ProName;//名称为空默认显示项目名称
+                        }
+
+                        SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, ""));
+                    }
+
+                    //项目人数
+                    if (ledConfig.ModularType == LedModuleType.项目人数 && ledConfig.Status == CommonStatus.启用)
+                    {
+                        SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, $"{device.ProPersonCount}"));
+                    }
+
+                    //在场人数
+                    if (ledConfig.ModularType == LedModuleType.场内人数 && ledConfig.Status == CommonStatus.启用)
+                    {
+                        SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, $"{device.CurrentPersonCount}"));
+                    }
+
+                    //考勤
+                    if (ledConfig.ModularType == LedModuleType.考勤人数 && ledConfig.Status == CommonStatus.启用)
+                    {
+                        SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, $"{device.AttantencePersonCount}"));
+                    }
+
+                    //出入场类型 出场：张三
+                    if (ledConfig.ModularType == LedModuleType.人名动作 && ledConfig.Status == CommonStatus.启用)
+                    {
+                        string text = "出场:" + device.CurrentPerson?.Name;
+
+                        // Direction 0 shows entry and any other value shows exit. The meaning of the
+                        // direction value depends on how the recognizer is mounted.
+                        if (device.CurrentFaceRecord?.Direction == 0)
+                        {
+                            //进出类型
+                            //0前置识别机：0进1出 
+                            //1后置识别机：0出1进
+                            text = "进场:" + device.CurrentPerson?.Name;
+                        }
+
+                        // Temperature is appended only when a temperature area is enabled, and work
+                        // type only when a team area is enabled. Example: "进场:<name>  体温（36.5）(<work
+                        // type>)".
+                        if (device.CurrentFaceRecord?.Temperature > 0)
+                        {
+                            if (device.Device.Configs.Any(x => x.ModularType == LedModuleType.人员体温 && x.Status == CommonStatus.启用))
+                            {
+                                text = $"{text}  体温（{device.CurrentFaceRecord.Temperature}）";
+                            }
+                        }
+                        if (!((device.CurrentPerson?.WorkType).IsNullOrEmpty()))
+                        {
+                            if (device.Device.Configs.Any(x => x.ModularType == LedModuleType.当前班组 && x.Status == CommonStatus.启用))
+                            {
+                                text = $"{text}({device.CurrentPerson.WorkType})";
+                            }
+                        }
+
+                        SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, text));
+                    }
+
+                    //体温
+                    if (ledConfig.ModularType == LedModuleType.人员体温 && ledConfig.Status == CommonStatus.启用)
+                    {
+                        // A missing record gives 0 here, which CreateStr turns into a blank.
+                        SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, $"{(device.CurrentFaceRecord?.Temperature ?? 0)}"));
+                    }
+
+                    //公司名称
+                    if (ledConfig.ModularType == LedModuleType.分包单位 && ledConfig.Status == CommonStatus.启用)
+                    {
+                        SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, device.CurrentPerson?.CompanyName ?? ""));
+                    }
+
+                    //班组
+                    if (ledConfig.ModularType == LedModuleType.当前班组 && ledConfig.Status == CommonStatus.启用)
+                    {
+                        SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, device.CurrentPerson?.GroupName ?? ""));
+                    }
+
+                    //时间
+                    if (ledConfig.ModularType == LedModuleType.进出时间 && ledConfig.Status == CommonStatus.启用)
+                    {
+                        var cText = device.CurrentFaceRecord?.ShowTime.ToString("yyyy-MM-dd HH:mm:ss");
+                        SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, cText ?? ""));
+                    }
+
+                    //循环播报
+                    if (ledConfig.ModularType == LedModuleType.自定义内容2 && ledConfig.Status == CommonStatus.启用)
+                    {
+                        SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, ""));
+                    }
+
+                    //设备名称
+                    if (ledConfig.ModularType == LedModuleType.设备名称 && ledConfig.Status == CommonStatus.启用)
+                    {
+                        SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, ""));
+                    }
+
+                    if (ledConfig.ModularType == LedModuleType.自定义内容1 && ledConfig.Status == CommonStatus.启用)
+                    {
+                        SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, ""));
+                    }
+
+                    if (ledConfig.ModularType == LedModuleType.视频 && ledConfig.Status == CommonStatus.启用)
+                    {
+                        SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, ""));
+                    }
+
+                    if (ledConfig.ModularType == LedModuleType.图片 && ledConfig.Status == CommonStatus.启用)
+                    {
+                        SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, ""));
+                    }
+
+                    //计数播报
+                    if (ledConfig.ModularType == LedModuleType.计数播报 && ledConfig.Status == CommonStatus.启用)
+                    {
+                        SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, ""));
+                    }
+
+                    //公司在场总人数
+                    if (ledConfig.ModularType == LedModuleType.指定单位总人数 && ledConfig.Status == CommonStatus.启用)
+                    {
+                        var countData = 0;
+                        // Sums the entries whose Name is matched by SpecifyUnit. Example: matches with
+                        // 3 and 5 give 8. No match leaves 0, and a negative sum is shown as 0.
+                        if (device.TotalCompanyPersonCounts?.Any(x => ledConfig.SpecifyUnit.Contains(x.Name)) == true)
+                        {
+                            var data = device.TotalCompanyPersonCounts.Where(x => ledConfig.SpecifyUnit.Contains(x.Name));
+                            countData = data.Sum(x => x.Count);
+                        }
+
+                        if (countData < 0)
+                        {
+                            countData = 0;
+                        }
+
+                        SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, $"{countData}"));
+                    }
+
+                    //公司现场在场总人数
+                    if (ledConfig.ModularType == LedModuleType.指定单位场内人数 && ledConfig.Status == CommonStatus.启用)
+                    {
+                        var countData = 0;
+                        if (device.InsiteCompanyPersonCounts?.Any(x => ledConfig.SpecifyUnit.Contains(x.Name)) == true)
+                        {
+                            var data = device.InsiteCompanyPersonCounts.Where(x => ledConfig.SpecifyUnit.Contains(x.Name));
+                            countData = data.Sum(x => x.Count);
+                            _logger.LogError($"{ledConfig.SpecifyUnit}显示数据{countData},取到数据{data.ToJson()}");
+                        }
+                        else
+                        {
+                            _logger.LogError($"{ledConfig.SpecifyUnit}显示数据{countData},未取到数据");
+                        }
+
+                        if (countData < 0)
+                        {
+                            countData = 0;
+                        }
+
+                        SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, $"{countData}"));
+                    }
+                }
+
+                // Online reflects whether the last send reached the board. When program creation
+                // fails, it is set false.
+                device.Online = Send(device);
+            }
+            else
+            {
+                device.Online = false;
             }
 
-            foreach (var ledConfig in device.Device.Configs)
+            Devices.AddOrUpdate(device.Device.Code, device, (key, value) =>
             {
-                //项目集团
-                if (ledConfig.ModularType == LedModuleType.项目名 && ledConfig.Status == CommonStatus.启用)
-                {
-                    if ((ledConfig.Prefix + ledConfig.Suffix).IsNullOrEmpty())
-                    {
-                        // This writes into the shared config object. Later redraws see a non-empty
-                        // prefix and keep this project name.
-                        ledConfig.Prefix = device.ProName;//名称为空默认显示项目名称
-                    }
-
-                    SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, ""));
-                }
-
-                //项目人数
-                if (ledConfig.ModularType == LedModuleType.项目人数 && ledConfig.Status == CommonStatus.启用)
-                {
-                    SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, $"{device.ProPersonCount}"));
-                }
-
-                //在场人数
-                if (ledConfig.ModularType == LedModuleType.场内人数 && ledConfig.Status == CommonStatus.启用)
-                {
-                    SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, $"{device.CurrentPersonCount}"));
-                }
-
-                //考勤
-                if (ledConfig.ModularType == LedModuleType.考勤人数 && ledConfig.Status == CommonStatus.启用)
-                {
-                    SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, $"{device.AttantencePersonCount}"));
-                }
-
-                //出入场类型 出场：张三
-                if (ledConfig.ModularType == LedModuleType.人名动作 && ledConfig.Status == CommonStatus.启用)
-                {
-                    string text = "出场:" + device.CurrentPerson.Name;
-
-                    // Direction 0 shows entry and any other value shows exit. The meaning of the
-                    // direction value depends on how the recognizer is mounted.
-                    if (device.CurrentFaceRecord.Direction == 0)
-                    {
-                        //进出类型
-                        //0前置识别机：0进1出 
-                        //1后置识别机：0出1进
-                        text = "进场:" + device.CurrentPerson.Name;
-                    }
-
-                    // Temperature is appended only when a temperature area is enabled, and work
-                    // type only when a team area is enabled. Example: "进场:<name>  体温（36.5）(<work
-                    // type>)".
-                    if (device.CurrentFaceRecord?.Temperature > 0)
-                    {
-                        if (device.Device.Configs.Any(x => x.ModularType == LedModuleType.人员体温 && x.Status == CommonStatus.启用))
-                        {
-                            text = $"{text}  体温（{device.CurrentFaceRecord.Temperature}）";
-                        }
-                    }
-                    if (!(device.CurrentPerson.WorkType.IsNullOrEmpty()))
-                    {
-                        if (device.Device.Configs.Any(x => x.ModularType == LedModuleType.当前班组 && x.Status == CommonStatus.启用))
-                        {
-                            text = $"{text}({device.CurrentPerson.WorkType})";
-                        }
-                    }
-
-                    SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, text));
-                }
-
-                //体温
-                if (ledConfig.ModularType == LedModuleType.人员体温 && ledConfig.Status == CommonStatus.启用)
-                {
-                    // A missing record gives 0 here, which CreateStr turns into a blank.
-                    SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, $"{(device.CurrentFaceRecord?.Temperature ?? 0)}"));
-                }
-
-                //公司名称
-                if (ledConfig.ModularType == LedModuleType.分包单位 && ledConfig.Status == CommonStatus.启用)
-                {
-                    SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, device.CurrentPerson?.CompanyName ?? ""));
-                }
-
-                //班组
-                if (ledConfig.ModularType == LedModuleType.当前班组 && ledConfig.Status == CommonStatus.启用)
-                {
-                    SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, device.CurrentPerson?.GroupName ?? ""));
-                }
-
-                //时间
-                if (ledConfig.ModularType == LedModuleType.进出时间 && ledConfig.Status == CommonStatus.启用)
-                {
-                    var cText = device.CurrentFaceRecord?.ShowTime.ToString("yyyy-MM-dd HH:mm:ss");
-                    SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, cText ?? ""));
-                }
-
-                //循环播报
-                if (ledConfig.ModularType == LedModuleType.自定义内容2 && ledConfig.Status == CommonStatus.启用)
-                {
-                    SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, ""));
-                }
-
-                //设备名称
-                if (ledConfig.ModularType == LedModuleType.设备名称 && ledConfig.Status == CommonStatus.启用)
-                {
-                    SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, ""));
-                }
-
-                if (ledConfig.ModularType == LedModuleType.自定义内容1 && ledConfig.Status == CommonStatus.启用)
-                {
-                    SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, ""));
-                }
-
-                if (ledConfig.ModularType == LedModuleType.视频 && ledConfig.Status == CommonStatus.启用)
-                {
-                    SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, ""));
-                }
-
-                if (ledConfig.ModularType == LedModuleType.图片 && ledConfig.Status == CommonStatus.启用)
-                {
-                    SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, ""));
-                }
-
-                //计数播报
-                if (ledConfig.ModularType == LedModuleType.计数播报 && ledConfig.Status == CommonStatus.启用)
-                {
-                    SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, ""));
-                }
-
-                //公司在场总人数
-                if (ledConfig.ModularType == LedModuleType.指定单位总人数 && ledConfig.Status == CommonStatus.启用)
-                {
-                    var countData = 0;
-                    // Sums the entries whose Name is matched by SpecifyUnit. Example: matches with
-                    // 3 and 5 give 8. No match leaves 0, and a negative sum is shown as 0.
-                    if (device.TotalCompanyPersonCounts.Any(x => ledConfig.SpecifyUnit.Contains(x.Name)))
-                    {
-                        var data = device.TotalCompanyPersonCounts.Where(x => ledConfig.SpecifyUnit.Contains(x.Name));
-                        countData = data.Sum(x => x.Count);
-                    }
-
-                    if (countData < 0)
-                    {
-                        countData = 0;
-                    }
-
-                    SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, $"{countData}"));
-                }
-
-                //公司现场在场总人数
-                if (ledConfig.ModularType == LedModuleType.指定单位场内人数 && ledConfig.Status == CommonStatus.启用)
-                {
-                    var countData = 0;
-                    if (device.InsiteCompanyPersonCounts.Any(x => ledConfig.SpecifyUnit.Contains(x.Name)))
-                    {
-                        var data = device.InsiteCompanyPersonCounts.Where(x => ledConfig.SpecifyUnit.Contains(x.Name));
-                        countData = data.Sum(x => x.Count);
-                        _logger.LogError($"{ledConfig.SpecifyUnit}显示数据{countData},取到数据{data.ToJson()}");
-                    }
-                    else
-                    {
-                        _logger.LogError($"{ledConfig.SpecifyUnit}显示数据{countData},未取到数据");
-                    }
-
-                    if (countData < 0)
-                    {
-                        countData = 0;
-                    }
-
-                    SendSingleTextByArea(device.HProgram, ledConfig, CreateStr(ledConfig, $"{countData}"));
-                }
-            }
-
-            // Online reflects whether the last send reached the board. When program creation
-            // fails, it is set false.
-            device.Online = Send(device);
+                value = device;
+                return value;
+            });
         }
-        else
-        {
-            device.Online = false;
-        }
-
-        Devices.AddOrUpdate(device.Device.Code, device, (key, value) =>
-        {
-            value = device;
-            return value;
-        });
-        Monitor.Exit(Lock);
     }
 
     static string CreateStr(DeviceLedConfig ledConfig, string txt)
