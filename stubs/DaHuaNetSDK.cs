@@ -1,6 +1,7 @@
 // Stand-in for the DaHua NetSDK (NETClient and its types), a camera SDK that cannot be had here.
 // A login succeeds for a parseable address with a user name and password; SnapPictureEx hands a
-// blank placeholder JPEG to the registered snap callback with EncodeType 10, as a camera would.
+// blank placeholder JPEG to the registered snap callback with EncodeType 10 a moment later, as a
+// camera would, unless the login was ended (Logout or Cleanup) by then.
 using System.Collections.Concurrent;
 using System.Net;
 using System.Runtime.InteropServices;
@@ -105,8 +106,13 @@ namespace PelvaRel.SmartSite.NetClient.SDK.DaHua
                 return false;
             }
             // The picture comes later, from another thread, as from a camera.
-            Task.Run(() =>
+            Task.Run(async () =>
             {
+                await Task.Delay(50);
+                if (!Logins.ContainsKey(loginId))
+                {
+                    return;
+                }
                 var buffer = Marshal.AllocHGlobal(BlankJpeg.Length);
                 try
                 {

@@ -18,8 +18,13 @@ namespace PelvaRel.SmartSite.Util
         /// </summary>
         public static void SetCronJob(Action action, string key, string cron)
         {
-            var fields = cron.Split(' ', StringSplitOptions.RemoveEmptyEntries).Length;
-            var expression = CronExpression.Parse(cron, fields == 6 ? CronFormat.IncludeSeconds : CronFormat.Standard);
+            var fields = cron?.Split(' ', StringSplitOptions.RemoveEmptyEntries).Length;
+            if (!CronExpression.TryParse(cron ?? "", fields == 6 ? CronFormat.IncludeSeconds : CronFormat.Standard, out var expression))
+            {
+                // 表达式无效时不建任务，调用方的循环照常进行
+                Console.Error.WriteLine($"定时任务{key}的cron表达式无效:{cron}");
+                return;
+            }
             var cancel = new CancellationTokenSource();
             RemoveJob(key);
             _jobs[key] = cancel;

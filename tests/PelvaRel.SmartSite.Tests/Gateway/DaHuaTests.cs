@@ -29,6 +29,40 @@ public class DaHuaTests(GatewayFixture fx)
         var name = System.Text.RegularExpressions.Regex.Match(posted, "\"Name\":\"(DH-T1_[0-9]+\\.jpg)\"").Groups[1].Value;
         var saved = File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "image", name));
         Assert.Equal(new byte[] { 0xFF, 0xD8 }, saved.Take(2));
+        Remove("DH-T1");
+    }
+
+    // Jobs of two cameras firing together, the second a moment after the first: each snap runs to
+    // its picture before the next job cleans up the SDK.
+    [Fact]
+    public void CamerasSnappingTogetherBothPostTheirPictures()
+    {
+        var server = fx.Host.Services.GetRequiredService<DaHuaServer>();
+        DaHuaServer.Devices["DH-T5"] = Camera("DH-T5", "pw", 1);
+        DaHuaServer.Devices["DH-T6"] = Camera("DH-T6", "pw", 2);
+        var first = Task.Run(() => server.SetDevice("DH-T5"));
+        Thread.Sleep(20);
+        server.SetDevice("DH-T6");
+        first.Wait();
+        Remove("DH-T5", "DH-T6");
+
+        WaitFor(() => fx.PlatformText.Contains("\"Name\":\"DH-T5_") && fx.PlatformText.Contains("\"Name\":\"DH-T6_"), 10);
+    }
+
+    // A camera modified on the platform gets its job set again, with the edited cron.
+    [Fact]
+    public void EditedCronIsScheduledAgain()
+    {
+        // The capture loop sleeps 50 s after each camera of a pass: only the shipped one stays.
+        Remove(DaHuaServer.Devices.Keys.Where(x => x != "DH-PANO-1").ToArray());
+        WaitFor(() => JobHelper._jobs.ContainsKey("RunCapture:DH-PANO-1"), 10);
+        var job = JobHelper._jobs["RunCapture:DH-PANO-1"];
+        fx.Data["devices"][2]["Field5"] = "0 0 2 1 *";
+        fx.Data["devices"][2]["LastModifiedAt"] = DateTime.Now.ToString("s");
+        DaHuaServer.Devices["DH-PANO-1"].Field5 = "0 0 2 1 *";
+        DaHuaServer.Devices["DH-PANO-1"].LastModifiedAt = DateTime.Now;
+
+        WaitFor(() => JobHelper._jobs.TryGetValue("RunCapture:DH-PANO-1", out var now) && now != job, 120);
     }
 
     [Fact]
@@ -53,6 +87,15 @@ public class DaHuaTests(GatewayFixture fx)
         Thread.Sleep(1000);
         Assert.DoesNotContain("\"Name\":\"DH-T2_", fx.PlatformText);
         Assert.DoesNotContain("\"Name\":\"DH-T3_", fx.PlatformText);
+        Remove("DH-T2", "DH-T3", "DH-T4");
+    }
+
+    private static void Remove(params string[] codes)
+    {
+        foreach (var code in codes)
+        {
+            DaHuaServer.Devices.TryRemove(code, out _);
+        }
     }
 
     private static DeviceBaseDTO Camera(string code, string password, int? channel) => new()

@@ -37,6 +37,17 @@ namespace PelvaRel.SmartSite.NetClient
 
         static ILogger<Worker> _logger;
 
+        /// <summary>
+        /// 抓图任务逐个执行，等图片回调后再放开，下一个任务的Cleanup才不会打断它
+        /// </summary>
+        static readonly object SnapLock = new object();
+        static readonly AutoResetEvent SnapReceived = new AutoResetEvent(false);
+
+        /// <summary>
+        /// 抓图回调委托由SDK持有，放在静态字段防止被回收
+        /// </summary>
+        static fSnapRevCallBack snapCalBack;
+
         #endregion
 
         public DaHuaServer(ILogger<Worker> logger)
@@ -97,6 +108,7 @@ namespace PelvaRel.SmartSite.NetClient
                 {
                     _logger.LogError(ex, ex.Message);
                 }
+                SnapReceived.Set();
             }
         }
         /// <summary>
@@ -122,9 +134,9 @@ namespace PelvaRel.SmartSite.NetClient
                     }
                     else if(JobHelper._jobs.ContainsKey(key))
                     {
-                        // Reschedules only when LastModifiedAt lies more than ten minutes in the
-                        // future relative to now.
-                        if(item.LastModifiedAt > DateTime.Now.AddMinutes(10))
+                        // Reschedules while the device was modified within the last ten minutes, so
+                        // an edited cron takes effect.
+                        if(item.LastModifiedAt > DateTime.Now.AddMinutes(-10))
                         {
                             JobHelper.RemoveJob(key);
                             JobHelper.SetCronJob(() =>
@@ -136,6 +148,11 @@ namespace PelvaRel.SmartSite.NetClient
                     Thread.Sleep(50000);//执行完毕后 睡50S
 
                 }
+                // 还没有设备时也要等待，免得空转占满CPU
+                if (Devices.IsEmpty)
+                {
+                    Thread.Sleep(1000);
+                }
             }
         
         }
@@ -145,7 +162,7 @@ namespace PelvaRel.SmartSite.NetClient
 
         /// <summary>
         /// Field7 is the snapshot channel; devices without it are skipped. Each call cleans up and
-        /// re-initialises the whole SDK, so it affects every other Dahua login held in NvrDevices.
+        /// re-initialises the whole SDK, so calls run one at a time, each until its picture arrives.
         /// </summary>
         public void SetDevice(string code)
         {
@@ -157,52 +174,58 @@ namespace PelvaRel.SmartSite.NetClient
             {
                 return;
             }
-            try
+            lock (SnapLock)
             {
-                // A failed cleanup is logged but does not stop the snap.
-                NETClient.Cleanup();
-            }
-            catch (Exception ex)
-            {
-                _logger.LogError(ex, "大华全景摄像头抓图任务失败："+ex.Message);
-            }
-            try
-            {
-                // The delegate is only held in a local; once this method returns nothing here
-                // keeps it reachable while native code may still call it.
-                fSnapRevCallBack snapCalBack = SnapRevCallBack;
-                NETClient.Init();
-                NETClient.SetSnapRevCallBack(snapCalBack, IntPtr.Zero);
-                //先登录
-                DaHuaDevice dahuaDevice = Login(device);
-                // A zero handle means login failed; no snap is attempted.
-                if (dahuaDevice.LoginId == IntPtr.Zero)
+                try
                 {
-                    return;
+                    // A failed cleanup is logged but does not stop the snap.
+                    NETClient.Cleanup();
                 }
-                //创建下载目录
-                String path = AppDomain.CurrentDomain.BaseDirectory + "image";
-                if (!Directory.Exists(path))
+                catch (Exception ex)
                 {
-                    Directory.CreateDirectory(path);
+                    _logger.LogError(ex, "大华全景摄像头抓图任务失败："+ex.Message);
                 }
-                NET_SNAP_PARAMS capture_param = new NET_SNAP_PARAMS();
-                capture_param.Channel = (uint)dahuaDevice.Device.Field7;      //通道 
-                capture_param.Quality = 6;            //图片质量
-                capture_param.ImageSize = 0x02;      //分辨率 
-                capture_param.mode = 0;            //抓图模式
-                capture_param.InterSnap = 0;    
-                // The picture arrives later through SnapRevCallBack, not in this result.
-                var result = NETClient.SnapPictureEx(dahuaDevice.LoginId, capture_param, IntPtr.Zero);
-                if (!result)
-                {//大华平台全景镜头抓图
-                    var err=NETClient.GetLastError();
-                    _logger.LogError("大华全景摄像头抓图任务失败：" + err);
+                try
+                {
+                    snapCalBack = SnapRevCallBack;
+                    NETClient.Init();
+                    NETClient.SetSnapRevCallBack(snapCalBack, IntPtr.Zero);
+                    //先登录
+                    DaHuaDevice dahuaDevice = Login(device);
+                    // A zero handle means login failed; no snap is attempted.
+                    if (dahuaDevice.LoginId == IntPtr.Zero)
+                    {
+                        return;
+                    }
+                    //创建下载目录
+                    String path = AppDomain.CurrentDomain.BaseDirectory + "image";
+                    if (!Directory.Exists(path))
+                    {
+                        Directory.CreateDirectory(path);
+                    }
+                    NET_SNAP_PARAMS capture_param = new NET_SNAP_PARAMS();
+                    capture_param.Channel = (uint)dahuaDevice.Device.Field7;      //通道 
+                    capture_param.Quality = 6;            //图片质量
+                    capture_param.ImageSize = 0x02;      //分辨率 
+                    capture_param.mode = 0;            //抓图模式
+                    capture_param.InterSnap = 0;    
+                    // The picture arrives later through SnapRevCallBack, not in this result.
+                    SnapReceived.Reset();
+                    var result = NETClient.SnapPictureEx(dahuaDevice.LoginId, capture_param, IntPtr.Zero);
+                    if (!result)
+                    {//大华平台全景镜头抓图
+                        var err=NETClient.GetLastError();
+                        _logger.LogError("大华全景摄像头抓图任务失败：" + err);
+                    }
+                    else
+                    {
+                        SnapReceived.WaitOne(TimeSpan.FromSeconds(10));
+                    }
                 }
-            }
-            catch (Exception ex)
-            {
-                _logger.LogError("大华全景摄像头抓图任务失败："+ex.Message);
+                catch (Exception ex)
+                {
+                    _logger.LogError("大华全景摄像头抓图任务失败："+ex.Message);
+                }
             }
 
         }
