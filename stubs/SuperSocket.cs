@@ -3,6 +3,7 @@
 // handed to SuperSocket.ClientEngine.Core's AsyncTcpSession; received bytes go through the
 // receive filter, and each whole package is raised as NewPackageReceived.
 using System.Net;
+using System.Net.Sockets;
 using SuperSocket.ProtoBase;
 
 namespace SuperSocket.ProtoBase
@@ -119,12 +120,13 @@ namespace SuperSocket.ClientEngine
         public Task<bool> ConnectAsync(EndPoint remoteEndPoint)
         {
             var connected = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
-            var session = new AsyncTcpSession();
+            var session = new AsyncTcpSession { Proxy = new DirectConnector() };
             session.Connected += (s, e) => connected.TrySetResult(true);
             session.Error += (s, e) =>
             {
                 connected.TrySetResult(false);
-                Error?.Invoke(this, e);
+                // A failed connect comes wrapped by the session's proxy hook: pass on its cause.
+                Error?.Invoke(this, e.Exception.InnerException != null ? new ErrorEventArgs(e.Exception.InnerException) : e);
             };
             session.Closed += (s, e) =>
             {
@@ -154,6 +156,31 @@ namespace SuperSocket.ClientEngine
                 throw new InvalidOperationException("not connected");
             }
             _session.Send(data);
+        }
+    }
+
+    /// <summary>
+    /// Connects the socket for AsyncTcpSession, which takes it through its proxy hook. The session's
+    /// own connect waits for a completion event that a connect finished at once never raises, and
+    /// then hangs; a completed task is not missed.
+    /// </summary>
+    internal class DirectConnector : IProxyConnector
+    {
+        public event EventHandler<ProxyEventArgs> Completed;
+
+        public void Connect(EndPoint remoteEndPoint)
+        {
+            var socket = new Socket(SocketType.Stream, ProtocolType.Tcp);
+            socket.ConnectAsync(remoteEndPoint).ContinueWith(task =>
+            {
+                if (task.IsCompletedSuccessfully)
+                {
+                    Completed?.Invoke(this, new ProxyEventArgs(socket));
+                    return;
+                }
+                socket.Dispose();
+                Completed?.Invoke(this, new ProxyEventArgs(task.Exception.InnerException));
+            });
         }
     }
 }
