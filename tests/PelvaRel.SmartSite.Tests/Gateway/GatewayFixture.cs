@@ -4,8 +4,8 @@ using System.Net.Sockets;
 using System.Text.Json.Nodes;
 using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.Logging;
-using PelvaRel.PelvaRel.SmartSite.NetClient;
 using PelvaRel.PlatformStub;
+using PelvaRel.SmartSite.NetClient;
 
 namespace PelvaRel.SmartSite.Tests.Gateway;
 

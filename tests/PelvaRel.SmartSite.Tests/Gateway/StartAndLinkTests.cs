@@ -1,6 +1,5 @@
 using Microsoft.Extensions.DependencyInjection;
 using Microsoft.Extensions.Options;
-using PelvaRel.PelvaRel.SmartSite.NetClient;
 using PelvaRel.SmartSite.NetClient;
 using SuperSocket.ProtoBase;
 using static PelvaRel.SmartSite.Tests.Gateway.GatewayFixture;

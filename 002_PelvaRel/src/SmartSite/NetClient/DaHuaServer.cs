@@ -13,7 +13,6 @@ using PelvaRel.SmartSite.Entity.Enum;
 using PelvaRel.SmartSite.Entity.Projects;
 using PelvaRel.SmartSite.NetClient.SDK.DaHua;
 using PelvaRel.SmartSite.Util;
-using PelvaRel.PelvaRel.SmartSite.NetClient;
 
 namespace PelvaRel.SmartSite.NetClient
 {

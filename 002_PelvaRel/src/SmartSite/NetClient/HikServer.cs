@@ -8,7 +8,6 @@ using PelvaRel.SmartSite.Entity.DTO;
 using PelvaRel.SmartSite.NetClient.SDK.Api;
 using PelvaRel.SmartSite.NetClient.SDK.Hik;
 using PelvaRel.SmartSite.Util;
-using PelvaRel.PelvaRel.SmartSite.NetClient;
 
 namespace PelvaRel.SmartSite.NetClient
 {

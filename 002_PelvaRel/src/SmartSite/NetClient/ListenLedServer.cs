@@ -1,7 +1,6 @@
 using System.Text;
 using System.Collections.Concurrent;
 using Microsoft.Extensions.Options;
-using PelvaRel.PelvaRel.SmartSite.NetClient;
 using PelvaRel.SmartSite.NetClient.SDK.Api;
 using PelvaRel.SmartSite.NetClient.SDK.LED.Listen;
 using PelvaRel.SmartSite.Entity.DeviceManage.Led;

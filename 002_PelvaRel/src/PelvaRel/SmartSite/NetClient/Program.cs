@@ -8,7 +8,6 @@ using PelvaRel.SmartSite.Entity.DTO;
 using PelvaRel.SmartSite.Entity.DTO.Led;
 using PelvaRel.SmartSite.Entity.DeviceManage.Led;
 using PelvaRel.SmartSite.NetClient.SDK.Api;
-using PelvaRel.SmartSite.NetClient;
 using Microsoft.Extensions.Logging;
 using System.Net.Sockets;
 using PelvaRel.SmartSite.Entity.DeviceManage;
@@ -18,7 +17,7 @@ using System.Collections.Concurrent;
 using PelvaRel.SmartSite.Entity.Enum;
 using PelvaRel.SmartSite.Util;
 
-namespace PelvaRel.PelvaRel.SmartSite.NetClient;
+namespace PelvaRel.SmartSite.NetClient;
 
 public class Program
 {

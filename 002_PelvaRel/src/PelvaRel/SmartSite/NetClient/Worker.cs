@@ -14,12 +14,11 @@ using PelvaRel.SmartSite.Entity.DeviceManage.Led;
 using PelvaRel.SmartSite.Entity.DTO;
 using PelvaRel.SmartSite.Entity.DTO.Led;
 using PelvaRel.SmartSite.Entity.Enum;
-using PelvaRel.SmartSite.NetClient;
 using PelvaRel.SmartSite.NetClient.SDK.Api;
 using PelvaRel.SmartSite.NetClient.SDK.Hik;
 using PelvaRel.SmartSite.Util;
 
-namespace PelvaRel.PelvaRel.SmartSite.NetClient;
+namespace PelvaRel.SmartSite.NetClient;
 
 public class Worker : BackgroundService
 {

@@ -1,6 +1,5 @@
 using Microsoft.Extensions.Logging;
 using Microsoft.Extensions.Options;
-using PelvaRel.PelvaRel.SmartSite.NetClient;
 using PelvaRel.SmartSite.Entity.DTO;
 using PelvaRel.SmartSite.Entity.DTO.Led;
 using PelvaRel.SmartSite.Util;
