@@ -45,7 +45,7 @@ namespace PelvaRel.SmartSite.NetClient
         /// <summary>
         /// 抓图回调委托由SDK持有，放在静态字段防止被回收
         /// </summary>
-        static fSnapRevCallBack snapCalBack;
+        static fSnapRevCallBack snapCallBack;
 
         #endregion
 
@@ -186,9 +186,9 @@ namespace PelvaRel.SmartSite.NetClient
                 }
                 try
                 {
-                    snapCalBack = SnapRevCallBack;
+                    snapCallBack = SnapRevCallBack;
                     NETClient.Init();
-                    NETClient.SetSnapRevCallBack(snapCalBack, IntPtr.Zero);
+                    NETClient.SetSnapRevCallBack(snapCallBack, IntPtr.Zero);
                     //先登录
                     DaHuaDevice dahuaDevice = Login(device);
                     // A zero handle means login failed; no snap is attempted.

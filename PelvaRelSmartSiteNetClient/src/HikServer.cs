@@ -25,7 +25,7 @@ namespace PelvaRel.SmartSite.NetClient
 
         /// <summary>
         /// Plain List shared by static methods with no lock; callers must not run SetAlarm,
-        /// CollectHikArgState or SoptHikDevice concurrently.
+        /// CollectHikArgState or StopHikDevice concurrently.
         /// </summary>
         private static readonly List<HikvisionNvr> _nvrs = new List<HikvisionNvr>();
 
@@ -78,7 +78,7 @@ namespace PelvaRel.SmartSite.NetClient
         /// <summary>
         /// 停止接收海康威视设备消息！
         /// </summary>
-        public static void SoptHikDevice()
+        public static void StopHikDevice()
         {
             foreach (HikvisionNvr hikvisionNvr in _nvrs.ToList())
             {

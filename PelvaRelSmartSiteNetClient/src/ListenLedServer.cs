@@ -65,7 +65,7 @@ public static class ListenLedServer
                 {
                     foreach (var value in Devices.Values)
                     {
-                        UndateDevice(value);//定期推送
+                        UpdateDevice(value);//定期推送
                     }
 
                     // While the server link is up, the loop runs every minute and re-registers.
@@ -98,7 +98,7 @@ public static class ListenLedServer
     /// 更新设备状态
     /// </summary>
     /// <param name="item"></param>
-    static void UndateDevice(LedDevice item)
+    static void UpdateDevice(LedDevice item)
     {
         var state = item.Online ? DeviceStatusType.在线 : DeviceStatusType.离线;
         _logger.LogError($"推送LED状态：{state}");

@@ -40,7 +40,7 @@ public class Worker : BackgroundService
         // the connection. IPAddress.Parse throws on a missing or malformed address, so a null
         // IpAddress fails here before ConnectServer can check it.
         EndPoint = new IPEndPoint(IPAddress.Parse(_config.CurrentValue.Server.ServerCenter.IpAddress), _config.CurrentValue.Server.ServerCenter.Port);
-        tcpClient.Initialize(new SlefTerminatorReceiveFilter());
+        tcpClient.Initialize(new SelfTerminatorReceiveFilter());
         tcpClient.Error += TcpClient_Error;
         tcpClient.NewPackageReceived += TcpClient_NewPackageReceived;
         tcpClient.Closed += TcpClient_Closed;

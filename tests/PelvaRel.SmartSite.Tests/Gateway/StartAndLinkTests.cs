@@ -42,7 +42,7 @@ public class StartAndLinkTests(GatewayFixture fx)
     [Fact]
     public void ReceiveFilterCutsLinesAndSplitsTheKey()
     {
-        var filter = new SlefTerminatorReceiveFilter();
+        var filter = new SelfTerminatorReceiveFilter();
         Assert.Empty(filter.Filter(Bytes("LED;{\"ProName\":\"a;b\"")));
         var packages = filter.Filter(Bytes("}\r\nREG;A01:1700000000\nPI")).ToList();
 

@@ -7,9 +7,9 @@ namespace PelvaRel.SmartSite.NetClient
     /// 按行切分指令中心的数据：以\n或\r\n结尾，第一个';'前为Key，后面为内容，
     /// 如 "LED;{json}" 得到 Key "LED"，Parameters[1] 为json
     /// </summary>
-    public class SlefTerminatorReceiveFilter : TerminatorReceiveFilter<StringPackageInfo>
+    public class SelfTerminatorReceiveFilter : TerminatorReceiveFilter<StringPackageInfo>
     {
-        public SlefTerminatorReceiveFilter() : base(Encoding.ASCII.GetBytes("\n"))
+        public SelfTerminatorReceiveFilter() : base(Encoding.ASCII.GetBytes("\n"))
         {
         }
 
