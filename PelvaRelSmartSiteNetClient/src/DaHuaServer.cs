@@ -101,7 +101,7 @@ namespace PelvaRel.SmartSite.NetClient
                     };
                     var pstr = projects.ToJson();
                     // The response is not checked; only an exception is logged.
-                    var responseStr = HttpHelper.SafeSignRequest("device/home/panoramicrecord", pstr);
+                    HttpHelper.SafeSignRequest("device/home/panoramicrecord", pstr);
                 }
                 catch (Exception ex)
                 {

@@ -154,8 +154,7 @@ namespace PelvaRel.SmartSite.NetClient
                     // returned a negative id.
                     if (item.NVRLoginUserID < 0)
                     {
-                        var message = "";
-                        item.NVRLoginUserID = HikHelper.NetDVRLogin(item, out message);
+                        item.NVRLoginUserID = HikHelper.NetDVRLogin(item, out _);
                     }
                     if (item.AlarmHandleID < 0)
                     {

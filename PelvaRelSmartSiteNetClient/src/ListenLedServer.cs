@@ -44,9 +44,8 @@ public static class ListenLedServer
             item = new LedDevice()
             {
                 Device = device,
-                HProgram = new IntPtr(0)
+                HProgram = IntPtr.Zero
             };
-            item.Device = device;
             // Replaces any entry another thread stored under the same code after the TryGetValue
             // check.
             Devices.AddOrUpdate(item.Device.Code, item, (key, value) =>
@@ -443,7 +442,7 @@ public static class ListenLedServer
     {
         // A zero handle means no program exists. Send always deletes the program and zeroes the
         // handle, so every Display builds a fresh one.
-        if (device.HProgram == new IntPtr(0))
+        if (device.HProgram == IntPtr.Zero)
         {
             device.HProgram = LedDll.LV_CreateProgramEx(device.Device.Width, device.Device.Height, 1, 0, 3);
         }
@@ -632,7 +631,7 @@ public static class ListenLedServer
         // The program is deleted even when every attempt failed. The handle is then zeroed so
         // InitProgram creates a new one.
         LedDll.LV_DeleteProgram(device.HProgram);
-        device.HProgram = new IntPtr(0);
+        device.HProgram = IntPtr.Zero;
         return iRet == 0;
     }
 }
