@@ -160,8 +160,8 @@ namespace PelvaRel.SmartSite.Entity
         {
             // Removes both keys written by SetDeviceFace. If ProId or Code changed since the
             // device was cached, the old composite key is not matched.
-            _faces.TryRemove(item.Id, out var _remove);
-            _faces.TryRemove(item.ProId + "-" + item.Code, out var _remove2);
+            _faces.TryRemove(item.Id, out _);
+            _faces.TryRemove(item.ProId + "-" + item.Code, out _);
         }
 
         /// <summary>

@@ -32,9 +32,8 @@ namespace PelvaRel.SmartSite.Entity.DTO
         {
             get
             {
-                // Company is already a DeviceCompanyType, so the cast changes nothing; the label
-                // comes from its description.
-                return ((DeviceCompanyType)this.Company).GetEnumDescription();
+                // The label comes from Company's description.
+                return this.Company.GetEnumDescription();
             }
         }
 

@@ -32,8 +32,7 @@ namespace PelvaRel.SmartSite.Entity.DTO
         {
             get
             {
-                // Cast is a no-op because Company is already the enum type.
-                return ((DeviceCompanyType)this.Company).GetEnumDescription();
+                return this.Company.GetEnumDescription();
             }
         }
 

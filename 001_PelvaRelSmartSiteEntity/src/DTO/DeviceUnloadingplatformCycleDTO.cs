@@ -62,8 +62,7 @@ namespace PelvaRel.SmartSite.Entity.DTO
         {
             get
             {
-                // Cast is a no-op; Company is already a DeviceCompanyType.
-                return ((DeviceCompanyType)this.Company).GetEnumDescription();
+                return this.Company.GetEnumDescription();
             }
         }
 

@@ -86,7 +86,7 @@ namespace PelvaRel.SmartSite.Entity.DTO
             get
             {
                 // The label is computed from Company, which has to be set by the query first.
-                return ((DeviceCompanyType)this.Company).GetEnumDescription();
+                return this.Company.GetEnumDescription();
             }
         }
     }

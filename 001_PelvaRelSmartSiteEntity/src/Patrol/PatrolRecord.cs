@@ -177,12 +177,11 @@ namespace PelvaRel.SmartSite.Entity.Patrol
 
         public string ReCheckUserName { get; set; }
         /// <summary>
-        /// The cast is a no-op because the property already has the enum type; an undefined numeric
-        /// value passes straight into GetEnumDescription.
+        /// An undefined numeric value passes straight into GetEnumDescription.
         /// </summary>
-        public string PatrolTypeStr => ((PatrolType)PatrolType).GetEnumDescription();
+        public string PatrolTypeStr => PatrolType.GetEnumDescription();
 
-        public string RiskFlagStr => ((RiskFlag)RiskFlag).GetEnumDescription();
+        public string RiskFlagStr => RiskFlag.GetEnumDescription();
 
         public string RiskLevelStr 
         { 
@@ -212,7 +211,7 @@ namespace PelvaRel.SmartSite.Entity.Patrol
 
         public string RiskTypeStr { get; set; }
        
-        public string StatusStr => ((PatrolStatus)Status).GetEnumDescription();
+        public string StatusStr => Status.GetEnumDescription();
 
         public string TaskName { get; set; }
 

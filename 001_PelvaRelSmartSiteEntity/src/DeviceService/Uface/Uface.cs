@@ -417,14 +417,11 @@ namespace PelvaRel.SmartSite.Entity.DeviceService.Uface
             // independently.
             get
             {
-                // State is copied once so that the range test and the result come from the same
-                // read.
-                var state = State;
                 // Every value from 1 to 9 counts as online, including busy states such as
                 // detection or temperature checking. Only 0 and values outside 1–9, including
                 // negatives and anything above 9, map to offline. For example, State 6 gives
                 // online and State 10 gives offline.
-                if (state >= 1 && state <= 9)
+                if (State >= 1 && State <= 9)
                 {
                     // Both branches return enum members, so this getter never throws for any int,
                     // whatever State holds.
