@@ -18,15 +18,4 @@ namespace PelvaRel.SmartSite.Entity.DeviceService.HeathFace
         /// </summary>
         public string message { get; set; }
     }
-
-    /// <summary>
-    /// Same reply with a typed data payload.
-    /// </summary>
-    public class HealthFaceBaseResultT<T> :HealthFaceBaseResult
-    {
-        /// <summary>
-        /// 返回数据对象 
-        /// </summary>
-        public T data { get; set; }
-    }
 }

@@ -1,3 +1,0 @@
-namespace PelvaRel.SmartSite.Entity.DeviceService.RenKe
-{
-}
