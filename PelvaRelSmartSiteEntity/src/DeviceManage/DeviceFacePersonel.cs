@@ -136,8 +136,8 @@ namespace PelvaRel.SmartSite.Entity.DeviceManage
             CreatedAt = DateTime.Now;
             CreatedBy = "-1";
             Deleted = false;
-            // Only a case-insensitive "MALE" gives 0. Null or any other value falls through to 1.
-            Gender = (Sex)(item.WorkerGender?.ToUpper() == "MALE" ? 0 : 1);
+            // Only a case-insensitive "MALE" gives Man. Null or any other value falls through to Woman.
+            Gender = item.WorkerGender?.ToUpper() == "MALE" ? Sex.Man : Sex.Woman;
             WorkerId = item.WorkerId;
             LastModifiedAt = DateTime.Now;
             LastModifiedBy = "-1";
@@ -181,18 +181,18 @@ namespace PelvaRel.SmartSite.Entity.DeviceManage
             CreatedAt = DateTime.Now;
             CreatedBy = "-1";
             Deleted = false;
-            // Only "0" maps to 0. Anything else, including null, maps to 1.
-            Gender = (Sex)(item.Gender == "0" ? 0 : 1);
+            // Only "0" maps to Man. Anything else, including null, maps to Woman.
+            Gender = item.Gender == "0" ? Sex.Man : Sex.Woman;
             LastModifiedAt = DateTime.Now;
             LastModifiedBy = "-1";
             // An unparseable or missing join date falls back to the current time, while a bad
             // leave date is passed through TryToDateTime with no fallback argument.
             JoinDate = item.JoinDate.TryToDateTime(DateTime.Now);
             LeaveDate = item.LeaveDate.TryToDateTime();
-            // Only "HIRE" gives 1. Every other status, including null, gives 2.
-            Status = (EntryStatus)(item.Status == "HIRE" ? 1 : 2);
-            // Only "ZY" gives 2. Every other value gives 1.
-            Category = (WorkerCategory)(item.WorkerCategory == "ZY" ? 2 : 1);
+            // Only "HIRE" gives Entry. Every other status, including null, gives Exit.
+            Status = item.Status == "HIRE" ? EntryStatus.Entry : EntryStatus.Exit;
+            // Only "ZY" gives W. Every other value gives M.
+            Category = item.WorkerCategory == "ZY" ? WorkerCategory.W : WorkerCategory.M;
             IsGroupLeader = item.IsGroupLeader;
             GroupName = item.WorkerGroup?.Name;
             WorkPost = item.WorkPost?.Name;
@@ -221,7 +221,7 @@ namespace PelvaRel.SmartSite.Entity.DeviceManage
             CreatedAt = DateTime.Now;
             CreatedBy = "-1";
             Deleted = false;
-            Gender = (Sex)(item.WorkerGender?.ToUpper() == "MALE" ? 0 : 1);
+            Gender = item.WorkerGender?.ToUpper() == "MALE" ? Sex.Man : Sex.Woman;
             LastModifiedAt = DateTime.Now;
             LastModifiedBy = "-1";
             Nation = item.WorkerNation;
